@@ -3183,7 +3183,7 @@ namespace jalvaDor
             }
             //hms
             var currentHmsBar = Properties.Settings.Default.HmsBars;
-            // Most labels match their file names, but "ThreeMinutes4Play" maps to id3min.7z and
+            // Most labels match their file names, but "HourglassGamer" maps to id3min.7z and
             // "meter-dark" to meterdark.7z.
             switch (currentHmsBar)
             {
@@ -3217,7 +3217,7 @@ namespace jalvaDor
                         archive.Extract(gamePath, overWrite);
                     }
                     break;
-                case "ThreeMinutes4Play":
+                case "HourglassGamer":
                     using (var archive = new ArchiveFile(@".\PTtoolFiles\7z\interface\hms\id3min.7z"))
                     {
                         archive.Extract(gamePath, overWrite);
@@ -4157,15 +4157,16 @@ namespace jalvaDor
             }
             // MapleTreeFix sits directly under mods\monster\maple, not under the skill folder.
             var sFixMaple = Properties.Settings.Default.MapleTreeFix;
+            // The page's list offers "fix" and "original", as VanBuff's does.
             switch (sFixMaple)
             {
-                case "on":
+                case "fix":
                     using (var archive = new ArchiveFile(@".\PTtoolFiles\7z\mods\monster\maple\on.7z"))
                     {
                         archive.Extract(gamePath, overWrite);
                     }
                     break;
-                case "off":
+                case "original":
                     using (var archive = new ArchiveFile(@".\PTtoolFiles\7z\mods\monster\maple\off.7z"))
                     {
                         archive.Extract(gamePath, overWrite);

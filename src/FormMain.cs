@@ -281,7 +281,7 @@ namespace jalvaDor
                     }
                 case "eventopen":
                     {
-                        panelFlags.Height = 252;
+                        panelFlags.Height = 280;
                         btnFlag.Text = "Flags -";
                         break;
                     }
