@@ -276,7 +276,7 @@ namespace jalvaDor.Forms
             this.labelUltMarineOre.ForeColor = System.Drawing.Color.White;
             this.labelUltMarineOre.Location = new System.Drawing.Point(97, 192);
             this.labelUltMarineOre.Name = "labelUltMarineOre";
-            this.labelUltMarineOre.Text = "Ultramarine Ore";
+            this.labelUltMarineOre.Text = "Ultramarine";
             // 
             // picUltMarineOre
             // 
