@@ -71,7 +71,7 @@ namespace jalvaDor.Tests
         protected void Choose(string comboName, string item)
         {
             // Mono's PictureBox throws when a preview is set again while its last one still loads
-            // in the background; a user's choices are never that quick.
+            // in the background; a test chooses faster than any click.
             foreach (var picture in Descendants(Page).OfType<PictureBox>())
                 picture.WaitOnLoad = true;
             var combo = Get<ComboBox>(comboName, Page);
