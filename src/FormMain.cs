@@ -190,13 +190,13 @@ namespace jalvaDor
         }
 
         /// <summary>
-        /// At most one page is hosted. Only the child at index 0 is removed, so the panel must hold
-        /// nothing but pages.
+        /// At most one page is hosted. Only the child at index 0 is disposed, which also removes it,
+        /// so the panel must hold nothing but pages.
         /// </summary>
         public void loadform(object Form)
         {
             if (this.panelFormLoad.Controls.Count > 0)
-                this.panelFormLoad.Controls.RemoveAt(0);
+                this.panelFormLoad.Controls[0].Dispose();
             // A non-Form argument becomes null here and fails on the next line.
             Form fh = Form as Form;
             // A top-level Form cannot be added to a panel's Controls, so it must be made a child
@@ -351,8 +351,9 @@ namespace jalvaDor
             }
             // Pages are restored by clicking the saved button, so its handler redoes the
             // highlight, the page and the settings save. The header entries ("btnFlag",
-            // "btnFlagEvents", "btnFlagEquipment", "btnMods") toggle their panel, so replaying one
-            // flips the state restored above. Any value not listed opens no page.
+            // "btnFlagEvents", "btnFlagEquipment", "btnMods") toggle their panel, so only their
+            // highlight is restored and the state restored above stays. Any value not listed opens
+            // no page.
             switch (Properties.Settings.Default.SelectedTab)
             {
                 // "..." falls through to the flags header and then the first flag page.
@@ -472,17 +473,23 @@ namespace jalvaDor
                     }
                 case "btnFlag":
                     {
-                        btnFlag.PerformClick();
+                        panelFlags.Controls.Add(leftBorderBtn);
+                        ActivateButton(btnFlag, RGBColors.color6);
+                        panelFormLoadBorder.BackColor = RGBColors.color6;
                         break;
                     }
                 case "btnFlagEvents":
                     {
-                        btnFlagEvents.PerformClick();
+                        panelFlagEvents.Controls.Add(leftBorderBtn);
+                        ActivateButton(btnFlagEvents, RGBColors.color6);
+                        panelFormLoadBorder.BackColor = RGBColors.color6;
                         break;
                     }
                 case "btnFlagEquipment":
                     {
-                        btnFlagEquipment.PerformClick();
+                        panelFlagEquipment.Controls.Add(leftBorderBtn);
+                        ActivateButton(btnFlagEquipment, RGBColors.color6);
+                        panelFormLoadBorder.BackColor = RGBColors.color6;
                         break;
                     }
                 case "btnInter":
@@ -492,7 +499,9 @@ namespace jalvaDor
                     }
                 case "btnMods":
                     {
-                        btnMods.PerformClick();
+                        panelMods.Controls.Add(leftBorderBtn);
+                        ActivateButton(btnMods, RGBColors.color8);
+                        panelFormLoadBorder.BackColor = RGBColors.color8;
                         break;
                     }
             }
@@ -852,7 +861,7 @@ namespace jalvaDor
                 Properties.Settings.Default.pnlmods = "open";
                 btnMods.Text = "Mods -";
                 // Opening mods closes the flag sub-menus and the flags panel.
-                if (panelFlagEvents.Height == 112) //other panels opened closes
+                if (panelFlagEvents.Height == 140) //other panels opened closes
                 {
                     panelFlagEvents.Height = 28;
                     btnFlagEvents.Text = "Events +";

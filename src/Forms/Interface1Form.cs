@@ -43,10 +43,10 @@ namespace jalvaDor.Forms
         /// </summary>
         public void loadform(object Form)
         {
-            // The panel is expected to hold at most one page, so removing the first child clears
-            // it before the new one is added.
+            // The panel is expected to hold at most one page, so disposing the first child
+            // removes and frees it before the new one is added.
             if (FormMain.instance.FormLoadPanel.Controls.Count > 0)
-                FormMain.instance.FormLoadPanel.Controls.RemoveAt(0);
+                FormMain.instance.FormLoadPanel.Controls[0].Dispose();
             Form form = Form as Form;
             // A Form is top-level by default, and adding a top-level control to another control's
             // Controls throws. This line must therefore come before Controls.Add.
@@ -573,7 +573,7 @@ namespace jalvaDor.Forms
             // This Save() also writes every combo choice made above, because the combo handlers
             // only change Settings in memory.
             Settings.Default.Save();
-            // loadform removes the panel's first child, which is this page while it is the one
+            // loadform disposes the panel's first child, which is this page while it is the one
             // shown, before adding the new page.
             this.loadform((object)new Interface2Form());
         }

@@ -32,10 +32,10 @@ namespace jalvaDor.Forms
 
         public void loadform(object Form)
         {
-            // The panel is expected to hold at most one page, so removing index 0 clears the old
-            // page before the new one is added.
+            // The panel is expected to hold at most one page, so disposing index 0 removes and
+            // frees the old page before the new one is added.
             if (FormMain.instance.FormLoadPanel.Controls.Count > 0)
-                FormMain.instance.FormLoadPanel.Controls.RemoveAt(0);
+                FormMain.instance.FormLoadPanel.Controls[0].Dispose();
             // Callers must pass a Form; anything else gives null here and the next line throws.
             Form f = Form as Form;
             // A Form cannot be added to another control's Controls while it is top-level, so
