@@ -1,9 +1,5 @@
-#region Prologue
-
 using System;
 using System.Windows.Forms;
-
-#endregion
 
 namespace jalvaDor;
 

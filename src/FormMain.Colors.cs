@@ -1,19 +1,7 @@
-#region Prologue
-
-using System.CodeDom.Compiler;
 using System.Drawing;
-using System.Resources;
-using System.Runtime.CompilerServices;
-using System.Security.Cryptography;
 using System.Windows.Forms;
 
-#endregion
-
 namespace jalvaDor;
-
-using FontAwesome.Sharp;
-
-using Microsoft.Win32;
 
 public partial class FormMain : Form
 {
