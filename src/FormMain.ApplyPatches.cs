@@ -1,7 +1,6 @@
 using System;
 using System.Drawing;
 using System.Windows.Forms;
-using jalvaDor.Forms;
 using SevenZipExtractor;
 
 namespace jalvaDor
@@ -30,7 +29,6 @@ namespace jalvaDor
             // With false, files left by an earlier run would be kept, and the folder would show a
             // mix of old and new choices.
             bool overWrite = true;
-            var instance = FlagSheltomsForm.instance;
             // Every on/off option below follows this shape. Matching uses exact, case-sensitive
             // strings, so only "on" and "off" select an archive. A null, empty or differently
             // spelt value such as "On" matches no case, extracts nothing and throws nothing. The
@@ -4175,13 +4173,8 @@ namespace jalvaDor
             }
 
             var sFixLogin = Properties.Settings.Default.FixLogin;
-            // string.Equals is given a bool here, so the call binds to object.Equals(object,
-            // object) with a boxed false. The empty branch runs only when FixLogin holds the bool
-            // value false. Any other value, including true or a null string, takes the else branch
-            // and extracts the login archive.
-            if (string.Equals(sFixLogin, false))
-            { }
-            else
+            // The login archive is extracted only while FixLogin is ticked.
+            if (sFixLogin)
             {
                 // This option has a single archive and no counterpart. Turning FixLogin off
                 // afterwards only skips this step. Files an earlier run wrote from this archive
@@ -4309,12 +4302,9 @@ namespace jalvaDor
                     break;
             }
             var sBarbaFix = Properties.Settings.Default.fixBarba;
-            // This follows the same rule as FixLogin. object.Equals is called with a boxed false,
-            // so the barba archive is skipped only when fixBarba is the bool false, and every
-            // other value extracts it.
-            if (string.Equals(sBarbaFix, false))
-            { }
-            else
+            // This follows the same rule as FixLogin: the barba archive is extracted only while
+            // fixBarba is ticked.
+            if (sBarbaFix)
             {
                 // This is a one-way archive with no "off" partner, so files it writes remain after
                 // the setting is switched off. It lives under map\npc, not under the mods tree.

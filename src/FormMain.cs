@@ -198,15 +198,15 @@ namespace jalvaDor
             if (this.panelFormLoad.Controls.Count > 0)
                 this.panelFormLoad.Controls[0].Dispose();
             // A non-Form argument becomes null here and fails on the next line.
-            Form fh = Form as Form;
+            Form form = Form as Form;
             // A top-level Form cannot be added to a panel's Controls, so it must be made a child
             // first.
-            fh.TopLevel = false;
-            fh.Dock = DockStyle.Fill;
-            this.panelFormLoad.Controls.Add(fh);
+            form.TopLevel = false;
+            form.Dock = DockStyle.Fill;
+            this.panelFormLoad.Controls.Add(form);
             // Tag keeps a reference to the page now shown.
-            this.panelFormLoad.Tag = fh;
-            fh.Show();
+            this.panelFormLoad.Tag = form;
+            form.Show();
         }
 
         //05-2022-drag window

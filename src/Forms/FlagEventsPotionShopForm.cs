@@ -113,32 +113,29 @@ namespace jalvaDor.Forms
 
         private void btnFlagPotionsOn_Click(object sender, EventArgs e)
         {
-            string str = "on";
             // Each combo whose selection changes raises its handler and updates its setting. A
             // combo already showing "on" raises nothing, and its setting already holds "on".
             cmbBallPot.Text = cmbExpUp.Text = cmbSmilePot.Text = cmbManaRech.Text = cmbLovePot.Text
                 = cmbStamRed.Text = cmbSadPot.Text = cmbVampCus.Text = cmbCutePot.Text = cmbSupVamp.Text
-                = cmbSheepPot.Text = cmbPhxPet.Text = cmbStamB.Text = cmbManaB.Text = str;
+                = cmbSheepPot.Text = cmbPhxPet.Text = cmbStamB.Text = cmbManaB.Text = "on";
         }
 
         private void btnFlagPotionsOff_Click(object sender, EventArgs e)
         {
-            string str = "off";
             // The value must match an item text for the selection to change and the setting to
             // follow.
             cmbBallPot.Text = cmbExpUp.Text = cmbSmilePot.Text = cmbManaRech.Text = cmbLovePot.Text
                 = cmbStamRed.Text = cmbSadPot.Text = cmbVampCus.Text = cmbCutePot.Text = cmbSupVamp.Text
-                = cmbSheepPot.Text = cmbPhxPet.Text = cmbStamB.Text = cmbManaB.Text = str;
+                = cmbSheepPot.Text = cmbPhxPet.Text = cmbStamB.Text = cmbManaB.Text = "off";
         }
 
         private void btnFlagPotionsReset_Click(object sender, EventArgs e)
         {
             // Null clears each combo's selection instead of matching an item, so the handlers
             // store a blank value rather than "on" or "off".
-            string str = null;
             cmbBallPot.Text = cmbExpUp.Text = cmbSmilePot.Text = cmbManaRech.Text = cmbLovePot.Text
                 = cmbStamRed.Text = cmbSadPot.Text = cmbVampCus.Text = cmbCutePot.Text = cmbSupVamp.Text
-                = cmbSheepPot.Text = cmbPhxPet.Text = cmbStamB.Text = cmbManaB.Text = str;
+                = cmbSheepPot.Text = cmbPhxPet.Text = cmbStamB.Text = cmbManaB.Text = null;
         }
     }
 }

@@ -149,53 +149,15 @@ namespace jalvaDor.Forms {
 
         /// <summary>
         /// Sets all twenty boxes to "on", then stores all twenty settings. The chained assignment
-        /// runs right to left, so CmbRuneP4 is set first and CmbRuneR1 last. Because str16 down to
-        /// str1 all hold the same value, the order only decides the order in which the change
-        /// handlers fire.
+        /// runs right to left, so CmbRuneP4 is set first and CmbRuneR1 last. Every box gets the
+        /// same value, so the order only decides the order in which the change handlers fire.
         /// </summary>
         private void btnFlagRunesOn_Click(object sender, EventArgs e) {
-            string str = "on";
-            // These locals alias the form's own boxes, so cmbRuneR1.Text and this.CmbRuneR1.Text
-            // read the same control.
-            ComboBox cmbRuneR1 = this.CmbRuneR1;
-            ComboBox cmbRuneR2 = this.CmbRuneR2;
-            ComboBox cmbRuneR3 = this.CmbRuneR3;
-            ComboBox cmbRuneR4 = this.CmbRuneR4;
-            ComboBox cmbRuneY1 = this.CmbRuneY1;
-            ComboBox cmbRuneY2 = this.CmbRuneY2;
-            ComboBox cmbRuneY3 = this.CmbRuneY3;
-            ComboBox cmbRuneY4 = this.CmbRuneY4;
-            ComboBox cmbRuneG1 = this.CmbRuneG1;
-            ComboBox cmbRuneG2 = this.CmbRuneG2;
-            ComboBox cmbRuneG3 = this.CmbRuneG3;
-            ComboBox cmbRuneG4 = this.CmbRuneG4;
-            ComboBox cmbRuneB1 = this.CmbRuneB1;
-            ComboBox cmbRuneB2 = this.CmbRuneB2;
-            ComboBox cmbRuneB3 = this.CmbRuneB3;
-            ComboBox cmbRuneB4 = this.CmbRuneB4;
-            ComboBox cmbRuneP1 = this.CmbRuneP1;
-            ComboBox cmbRuneP2 = this.CmbRuneP2;
-            string str1;
-            string str2, str3, str4, str5, str6, str7, str8, str9, str10, str11, str12, str13, str14, str15, str16;
-            this.CmbRuneP3.Text = str16 = this.CmbRuneP4.Text = str;
-            cmbRuneP2.Text = str15 = str16;
-            cmbRuneP1.Text = str14 = str15;
-            cmbRuneB4.Text = str13 = str14;
-            cmbRuneB3.Text = str12 = str13;
-            cmbRuneB2.Text = str11 = str12;
-            cmbRuneB1.Text = str10 = str11;
-            cmbRuneG4.Text = str9 = str10;
-            cmbRuneG3.Text = str8 = str9;
-            cmbRuneG2.Text = str7 = str8;
-            cmbRuneG1.Text = str6 = str7;
-            cmbRuneY4.Text = str5 = str6;
-            cmbRuneY3.Text = str4 = str5;
-            cmbRuneY2.Text = str3 = str4;
-            cmbRuneY1.Text = str2 = str3;
-            cmbRuneR4.Text = str1 = str2;
-            cmbRuneR3.Text = str1;
-            cmbRuneR2.Text = str1;
-            cmbRuneR1.Text = str1;
+            this.CmbRuneR1.Text = this.CmbRuneR2.Text = this.CmbRuneR3.Text = this.CmbRuneR4.Text =
+                this.CmbRuneY1.Text = this.CmbRuneY2.Text = this.CmbRuneY3.Text = this.CmbRuneY4.Text =
+                this.CmbRuneG1.Text = this.CmbRuneG2.Text = this.CmbRuneG3.Text = this.CmbRuneG4.Text =
+                this.CmbRuneB1.Text = this.CmbRuneB2.Text = this.CmbRuneB3.Text = this.CmbRuneB4.Text =
+                this.CmbRuneP1.Text = this.CmbRuneP2.Text = this.CmbRuneP3.Text = this.CmbRuneP4.Text = "on";
             // Every setting is written again here, including boxes whose selection did not change
             // and so raised no event. The value is read back from Text, so each setting matches
             // what its box shows.
@@ -226,46 +188,11 @@ namespace jalvaDor.Forms {
         /// raise no change event, and only the writes below store them.
         /// </summary>
         private void btnFlagRunesOff_Click(object sender, EventArgs e) {
-            string str = "off";
-            ComboBox cmbRuneR1 = this.CmbRuneR1;
-            ComboBox cmbRuneR2 = this.CmbRuneR2;
-            ComboBox cmbRuneR3 = this.CmbRuneR3;
-            ComboBox cmbRuneR4 = this.CmbRuneR4;
-            ComboBox cmbRuneY1 = this.CmbRuneY1;
-            ComboBox cmbRuneY2 = this.CmbRuneY2;
-            ComboBox cmbRuneY3 = this.CmbRuneY3;
-            ComboBox cmbRuneY4 = this.CmbRuneY4;
-            ComboBox cmbRuneG1 = this.CmbRuneG1;
-            ComboBox cmbRuneG2 = this.CmbRuneG2;
-            ComboBox cmbRuneG3 = this.CmbRuneG3;
-            ComboBox cmbRuneG4 = this.CmbRuneG4;
-            ComboBox cmbRuneB1 = this.CmbRuneB1;
-            ComboBox cmbRuneB2 = this.CmbRuneB2;
-            ComboBox cmbRuneB3 = this.CmbRuneB3;
-            ComboBox cmbRuneB4 = this.CmbRuneB4;
-            ComboBox cmbRuneP1 = this.CmbRuneP1;
-            ComboBox cmbRuneP2 = this.CmbRuneP2;
-            string str1;
-            string str2, str3, str4, str5, str6, str7, str8, str9, str10, str11, str12, str13, str14, str15, str16;
-            this.CmbRuneP3.Text = str16 = this.CmbRuneP4.Text = str;
-            cmbRuneP2.Text = str15 = str16;
-            cmbRuneP1.Text = str14 = str15;
-            cmbRuneB4.Text = str13 = str14;
-            cmbRuneB3.Text = str12 = str13;
-            cmbRuneB2.Text = str11 = str12;
-            cmbRuneB1.Text = str10 = str11;
-            cmbRuneG4.Text = str9 = str10;
-            cmbRuneG3.Text = str8 = str9;
-            cmbRuneG2.Text = str7 = str8;
-            cmbRuneG1.Text = str6 = str7;
-            cmbRuneY4.Text = str5 = str6;
-            cmbRuneY3.Text = str4 = str5;
-            cmbRuneY2.Text = str3 = str4;
-            cmbRuneY1.Text = str2 = str3;
-            cmbRuneR4.Text = str1 = str2;
-            cmbRuneR3.Text = str1;
-            cmbRuneR2.Text = str1;
-            cmbRuneR1.Text = str1;
+            this.CmbRuneR1.Text = this.CmbRuneR2.Text = this.CmbRuneR3.Text = this.CmbRuneR4.Text =
+                this.CmbRuneY1.Text = this.CmbRuneY2.Text = this.CmbRuneY3.Text = this.CmbRuneY4.Text =
+                this.CmbRuneG1.Text = this.CmbRuneG2.Text = this.CmbRuneG3.Text = this.CmbRuneG4.Text =
+                this.CmbRuneB1.Text = this.CmbRuneB2.Text = this.CmbRuneB3.Text = this.CmbRuneB4.Text =
+                this.CmbRuneP1.Text = this.CmbRuneP2.Text = this.CmbRuneP3.Text = this.CmbRuneP4.Text = "off";
             // The rows below repeat the per-box handlers for all twenty boxes in the R, Y, G, B, P
             // order used by Load.
             Settings.Default.runer1 = this.CmbRuneR1.Text;
@@ -295,46 +222,11 @@ namespace jalvaDor.Forms {
         /// panel then shows no choice for any rune, and each setting is stored as "".
         /// </summary>
         private void btnFlagRunesReset_Click(object sender, EventArgs e) {
-            string str = "";
-            ComboBox cmbRuneR1 = this.CmbRuneR1;
-            ComboBox cmbRuneR2 = this.CmbRuneR2;
-            ComboBox cmbRuneR3 = this.CmbRuneR3;
-            ComboBox cmbRuneR4 = this.CmbRuneR4;
-            ComboBox cmbRuneY1 = this.CmbRuneY1;
-            ComboBox cmbRuneY2 = this.CmbRuneY2;
-            ComboBox cmbRuneY3 = this.CmbRuneY3;
-            ComboBox cmbRuneY4 = this.CmbRuneY4;
-            ComboBox cmbRuneG1 = this.CmbRuneG1;
-            ComboBox cmbRuneG2 = this.CmbRuneG2;
-            ComboBox cmbRuneG3 = this.CmbRuneG3;
-            ComboBox cmbRuneG4 = this.CmbRuneG4;
-            ComboBox cmbRuneB1 = this.CmbRuneB1;
-            ComboBox cmbRuneB2 = this.CmbRuneB2;
-            ComboBox cmbRuneB3 = this.CmbRuneB3;
-            ComboBox cmbRuneB4 = this.CmbRuneB4;
-            ComboBox cmbRuneP1 = this.CmbRuneP1;
-            ComboBox cmbRuneP2 = this.CmbRuneP2;
-            string str1;
-            string str2, str3, str4, str5, str6, str7, str8, str9, str10, str11, str12, str13, str14, str15, str16;
-            this.CmbRuneP3.Text = str16 = this.CmbRuneP4.Text = str;
-            cmbRuneP2.Text = str15 = str16;
-            cmbRuneP1.Text = str14 = str15;
-            cmbRuneB4.Text = str13 = str14;
-            cmbRuneB3.Text = str12 = str13;
-            cmbRuneB2.Text = str11 = str12;
-            cmbRuneB1.Text = str10 = str11;
-            cmbRuneG4.Text = str9 = str10;
-            cmbRuneG3.Text = str8 = str9;
-            cmbRuneG2.Text = str7 = str8;
-            cmbRuneG1.Text = str6 = str7;
-            cmbRuneY4.Text = str5 = str6;
-            cmbRuneY3.Text = str4 = str5;
-            cmbRuneY2.Text = str3 = str4;
-            cmbRuneY1.Text = str2 = str3;
-            cmbRuneR4.Text = str1 = str2;
-            cmbRuneR3.Text = str1;
-            cmbRuneR2.Text = str1;
-            cmbRuneR1.Text = str1;
+            this.CmbRuneR1.Text = this.CmbRuneR2.Text = this.CmbRuneR3.Text = this.CmbRuneR4.Text =
+                this.CmbRuneY1.Text = this.CmbRuneY2.Text = this.CmbRuneY3.Text = this.CmbRuneY4.Text =
+                this.CmbRuneG1.Text = this.CmbRuneG2.Text = this.CmbRuneG3.Text = this.CmbRuneG4.Text =
+                this.CmbRuneB1.Text = this.CmbRuneB2.Text = this.CmbRuneB3.Text = this.CmbRuneB4.Text =
+                this.CmbRuneP1.Text = this.CmbRuneP2.Text = this.CmbRuneP3.Text = this.CmbRuneP4.Text = "";
             // Each setting is written from its box after the reset, so every box and every setting
             // ends up holding the same blank item.
             Settings.Default.runer1 = this.CmbRuneR1.Text;

@@ -71,7 +71,7 @@ namespace jalvaDor.Forms
                 // The empty item clears the preview. A text that matches no case leaves the
                 // previous picture in place; the same holds in every handler below.
                 case "":
-                    picAgeMeter.ImageLocation = (string)null;
+                    picAgeMeter.ImageLocation = null;
                     break;
                 case "ver 1":
                     picAgeMeter.ImageLocation = path + "meterv1.png";
@@ -99,7 +99,7 @@ namespace jalvaDor.Forms
                 // Where the credits are hidden, an earlier name may stay in the text. A hidden
                 // LinkLabel cannot be clicked, so that text is never used as a key.
                 case "":
-                    picCursor.ImageLocation = (string)null;
+                    picCursor.ImageLocation = null;
                     LnkAuthor.Visible = false;
                     LnkProduct.Visible = false;
                     break;
@@ -173,15 +173,15 @@ namespace jalvaDor.Forms
                    picCursor.ImageLocation = path + "CurLegend.png";
                     LnkAuthor.Visible = false;
                     LnkProduct.Visible = false;
-                    LnkAuthor.Text = (string)null;
-                    LnkProduct.Text = (string)null;
+                    LnkAuthor.Text = null;
+                    LnkProduct.Text = null;
                     break;
                 case "crystal":
                     picCursor.ImageLocation = path + "CurCrystal.png";
                     LnkAuthor.Visible = false;
                     LnkProduct.Visible = false;
-                    LnkAuthor.Text = (string)null;
-                    LnkProduct.Text = (string)null;
+                    LnkAuthor.Text = null;
+                    LnkProduct.Text = null;
                     break;
             }
         }
@@ -190,11 +190,10 @@ namespace jalvaDor.Forms
         {
             jalvaDor.Properties.Settings.Default["HmsBars"] = CmbHmsBars.Text;
             string path = "./PTtoolFiles/7z/interface/hms/img/";
-            PictureBox picHmsBars = this.picHmsBars;
             switch (CmbHmsBars.Text)
             {
                 case "":
-                    picHmsBars.ImageLocation = (string)null;
+                    picHmsBars.ImageLocation = null;
                     break;
                 case "bubbles":
                     picHmsBars.ImageLocation = path + "bubbles.png";
@@ -247,7 +246,7 @@ namespace jalvaDor.Forms
             switch (CmbMobHp.Text)
             {
                 case "":
-                    picMobHp.ImageLocation = (string)null;
+                    picMobHp.ImageLocation = null;
                     break;
                 case "on":
                     picMobHp.ImageLocation = path + "mobhp.png";
@@ -271,7 +270,7 @@ namespace jalvaDor.Forms
             switch (CmbUIswitcher.Text)
             {
                 case "":
-                    picUIswitcher.ImageLocation = (string)null;
+                    picUIswitcher.ImageLocation = null;
                     LnkAuthUi1.Visible = false;
                     LnkAuthUi1.Text = "";
                     break;
@@ -341,7 +340,7 @@ namespace jalvaDor.Forms
             switch (CmbABswitch.Text)
             {
                 case "":
-                    picABswitch.ImageLocation = (string)null;
+                    picABswitch.ImageLocation = null;
                     LnkAuthUi2.Visible = false;
                     LnkAuthUi2.Text = "";
                     break;
@@ -569,13 +568,13 @@ namespace jalvaDor.Forms
         /// </summary>
         private void ButtonPage2_Click(object sender, EventArgs e)
         {
-            Settings.Default["SelectedTab"] = (object)"interfacepage2";
+            Settings.Default["SelectedTab"] = "interfacepage2";
             // This Save() also writes every combo choice made above, because the combo handlers
             // only change Settings in memory.
             Settings.Default.Save();
             // loadform disposes the panel's first child, which is this page while it is the one
             // shown, before adding the new page.
-            this.loadform((object)new Interface2Form());
+            this.loadform(new Interface2Form());
         }
     }
 }

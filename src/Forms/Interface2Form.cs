@@ -37,15 +37,15 @@ namespace jalvaDor.Forms
             if (FormMain.instance.FormLoadPanel.Controls.Count > 0)
                 FormMain.instance.FormLoadPanel.Controls[0].Dispose();
             // Callers must pass a Form; anything else gives null here and the next line throws.
-            Form f = Form as Form;
+            Form form = Form as Form;
             // A Form cannot be added to another control's Controls while it is top-level, so
             // TopLevel must be cleared before the Add.
-            f.TopLevel = false;
-            f.Dock = DockStyle.Fill;
-            FormMain.instance.FormLoadPanel.Controls.Add(f);
+            form.TopLevel = false;
+            form.Dock = DockStyle.Fill;
+            FormMain.instance.FormLoadPanel.Controls.Add(form);
             // Tag records which page is currently shown in the panel.
-            FormMain.instance.FormLoadPanel.Tag = f;
-            f.Show();
+            FormMain.instance.FormLoadPanel.Tag = form;
+            form.Show();
         }
 
         #region MapGrid
@@ -53,15 +53,14 @@ namespace jalvaDor.Forms
         private void CmbMapGrid_SelectedIndexChanged(object sender, EventArgs e)
         {
             Properties.Settings.Default.MapGrid = CmbMapGrid.Text;
-            string f = "./PTtoolFiles/7z/interface/mapgrid/";
-            PictureBox P = picMapG;
+            string path = "./PTtoolFiles/7z/interface/mapgrid/";
             // Case labels must match the list items exactly; any other value keeps the previous
             // preview.
             switch (CmbMapGrid.Text)
             {
-                case "": P.ImageLocation = null; break;
-                case "on": P.ImageLocation = f + "on.png"; break;
-                case "off": P.ImageLocation = f + "off.png"; break;
+                case "": picMapG.ImageLocation = null; break;
+                case "on": picMapG.ImageLocation = path + "on.png"; break;
+                case "off": picMapG.ImageLocation = path + "off.png"; break;
             }
         }
 
@@ -72,20 +71,19 @@ namespace jalvaDor.Forms
         private void CmbPots_SelectedIndexChanged(object sender, EventArgs e)
         {
             Properties.Settings.Default.Pots = CmbPots.Text;
-            string f = "./PTtoolFiles/7z/interface/pots/img/";
-            PictureBox P = picPots;
+            string path = "./PTtoolFiles/7z/interface/pots/img/";
             switch (Properties.Settings.Default.Pots)
             {
-                case "": P.ImageLocation = null; break;
-                case "alchemy": P.ImageLocation = f + "alchemy.bmp"; break;
-                case "glow": P.ImageLocation = f + "glow.bmp"; break;
-                case "kpt": P.ImageLocation = f + "kpt.bmp"; break;
-                case "laxelore": P.ImageLocation = f + "laxelore.bmp"; break;
-                case "ornate": P.ImageLocation = f + "ornate.bmp"; break;
-                case "original": P.ImageLocation = f + "original.bmp"; break;
-                case "pastel": P.ImageLocation = f + "pastel.bmp"; break;
-                case "poke": P.ImageLocation = f + "poke.bmp"; break;
-                case "smoke": P.ImageLocation = f + "smoke.bmp"; break;
+                case "": picPots.ImageLocation = null; break;
+                case "alchemy": picPots.ImageLocation = path + "alchemy.bmp"; break;
+                case "glow": picPots.ImageLocation = path + "glow.bmp"; break;
+                case "kpt": picPots.ImageLocation = path + "kpt.bmp"; break;
+                case "laxelore": picPots.ImageLocation = path + "laxelore.bmp"; break;
+                case "ornate": picPots.ImageLocation = path + "ornate.bmp"; break;
+                case "original": picPots.ImageLocation = path + "original.bmp"; break;
+                case "pastel": picPots.ImageLocation = path + "pastel.bmp"; break;
+                case "poke": picPots.ImageLocation = path + "poke.bmp"; break;
+                case "smoke": picPots.ImageLocation = path + "smoke.bmp"; break;
             }
         }
 
@@ -96,15 +94,14 @@ namespace jalvaDor.Forms
         private void CmbDiaBox_SelectedIndexChanged(object sender, EventArgs e)
         {
             Properties.Settings.Default.DiaBox = CmbDiaBox.Text;
-            string f = "./PTtoolFiles/7z/interface/dbox/";
-            PictureBox P = picDiaBox;
+            string path = "./PTtoolFiles/7z/interface/dbox/";
             switch (CmbDiaBox.Text)
             {
-                case "": P.ImageLocation = null; break;
+                case "": picDiaBox.ImageLocation = null; break;
                 // Item names and file names differ, e.g. "original" loads orig.png.
-                case "original": P.ImageLocation = f + "orig.png"; break;
-                case "gold": P.ImageLocation = f + "gold.png"; break;
-                case "grey": P.ImageLocation = f + "grey.png"; break;
+                case "original": picDiaBox.ImageLocation = path + "orig.png"; break;
+                case "gold": picDiaBox.ImageLocation = path + "gold.png"; break;
+                case "grey": picDiaBox.ImageLocation = path + "grey.png"; break;
             }
         }
 
@@ -115,14 +112,13 @@ namespace jalvaDor.Forms
         private void CmbShopMenu_SelectedIndexChanged(object sender, EventArgs e)
         {
             Properties.Settings.Default.ShopMenu = CmbShopMenu.Text;
-            string f = "./PTtoolFiles/7z/interface/shopmenu/";
-            PictureBox P = picShopMenu;
+            string path = "./PTtoolFiles/7z/interface/shopmenu/";
             switch (CmbShopMenu.Text)
             {
-                case "": P.ImageLocation = null; break;
-                case "original": P.ImageLocation = f + "orig.png"; break;
-                case "kpt": P.ImageLocation = f + "kpt.png"; break;
-                case "grey": P.ImageLocation = f + "grey.png"; break;
+                case "": picShopMenu.ImageLocation = null; break;
+                case "original": picShopMenu.ImageLocation = path + "orig.png"; break;
+                case "kpt": picShopMenu.ImageLocation = path + "kpt.png"; break;
+                case "grey": picShopMenu.ImageLocation = path + "grey.png"; break;
             }
         }
 
@@ -133,18 +129,17 @@ namespace jalvaDor.Forms
         private void CmbCvsMenu_SelectedIndexChanged(object sender, EventArgs e)
         {
             Properties.Settings.Default.CvsMenu = CmbCvsMenu.Text;
-            string f = "./PTtoolFiles/7z/interface/cvs/";
-            PictureBox P = picCvsMenu;
+            string path = "./PTtoolFiles/7z/interface/cvs/";
             switch (CmbCvsMenu.Text)
             {
-                case "": P.ImageLocation = null; break;
-                case "original": P.ImageLocation = f + "orig.png"; break;
-                case "kpt": P.ImageLocation = f + "kpt.png"; break;
-                case "ui6": P.ImageLocation = f + "ui6.png"; break;
-                case "ui7-black": P.ImageLocation = f + "ui7bk.png"; break;
-                case "ui7-blue": P.ImageLocation = f + "ui7bl.png"; break;
-                case "ui7-green": P.ImageLocation = f + "ui7gr.png"; break;
-                case "ui7-red": P.ImageLocation = f + "ui7rd.png"; break;
+                case "": picCvsMenu.ImageLocation = null; break;
+                case "original": picCvsMenu.ImageLocation = path + "orig.png"; break;
+                case "kpt": picCvsMenu.ImageLocation = path + "kpt.png"; break;
+                case "ui6": picCvsMenu.ImageLocation = path + "ui6.png"; break;
+                case "ui7-black": picCvsMenu.ImageLocation = path + "ui7bk.png"; break;
+                case "ui7-blue": picCvsMenu.ImageLocation = path + "ui7bl.png"; break;
+                case "ui7-green": picCvsMenu.ImageLocation = path + "ui7gr.png"; break;
+                case "ui7-red": picCvsMenu.ImageLocation = path + "ui7rd.png"; break;
             }
         }
 

@@ -260,8 +260,7 @@ namespace jalvaDor.Forms
         private void ChkFixLogin_CheckedChanged(object sender, EventArgs e)
         {
             // The setting mirrors the check box: true exactly when it is ticked.
-            var check = ChkFixLogin.Checked;
-            if (check)
+            if (ChkFixLogin.Checked)
                 Properties.Settings.Default.FixLogin = true;
             else
                 Properties.Settings.Default.FixLogin = false;
