@@ -703,7 +703,7 @@ namespace jalvaDor
             this.Name = "FormMain";
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
             this.Load += new System.EventHandler(this.FormMain_Load);
-            this.Resize += new System.EventHandler(this.FormMainMenu_Resize);
+            this.Resize += new System.EventHandler(this.FormMain_Resize);
             this.panelMenu.ResumeLayout(false);
             this.panelLogo.ResumeLayout(false);
             this.panelFlags.ResumeLayout(false);

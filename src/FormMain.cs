@@ -510,7 +510,7 @@ namespace jalvaDor
         /// The window is borderless only while maximized. Any resize in the normal state gives it a
         /// sizable border, replacing the None set in the constructor.
         /// </summary>
-        private void FormMainMenu_Resize(object sender, System.EventArgs e)
+        private void FormMain_Resize(object sender, System.EventArgs e)
         {
             if (WindowState == FormWindowState.Maximized)
             {

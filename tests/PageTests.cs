@@ -45,7 +45,7 @@ namespace jalvaDor.Tests
         [InlineData("btnFlagSheltoms", "BtnFlagSheltomsOn", "BtnFlagSheltomsOff", "BtnFlagSheltomsReset", "CmbFlagSol", "FlagSol")]
         [InlineData("btnFlagRunes", "btnFlagRunesOn", "btnFlagRunesOff", "btnFlagRunesReset", "CmbRuneP4", "runep4")]
         [InlineData("btnEventCashShop", "btnFlagPotionsOn", "btnFlagPotionsOff", "btnFlagPotionsReset", "cmbManaB", "FlagManaB")]
-        [InlineData("btnEquipBossItem", "btnFlagRunesOn", "btnFlagRunesOff", "btnFlagRunesReset", "cmbFlameMaiden", "flagBossFlameMaiden")]
+        [InlineData("btnEquipBossItem", "btnFlagBossItemsOn", "btnFlagBossItemsOff", "btnFlagBossItemsReset", "cmbFlameMaiden", "flagBossFlameMaiden")]
         [InlineData("btnModMonster", "BtnFixesMonOn", "BtnFixesMonOff", "BtnFixesMonNul", "CmbSklYagd", "SklYagd")]
         public void TheAllButtonsSetEveryBoxAndSetting(string button, string on, string off, string reset, string combo, string setting)
         {

@@ -31,13 +31,13 @@ public class FlagEquipBossItemsForm : Form
 
     private Label label39;
 
-    private GroupBox GbAllRunes;
+    private GroupBox GbAllBossItems;
 
-    private Button btnFlagRunesOn;
+    private Button btnFlagBossItemsOn;
 
-    private Button btnFlagRunesOff;
+    private Button btnFlagBossItemsOff;
 
-    private Button btnFlagRunesReset;
+    private Button btnFlagBossItemsReset;
 
     private PictureBox pictureBox94;
 
@@ -190,7 +190,7 @@ public class FlagEquipBossItemsForm : Form
     /// Setting Text fires a box's handler only when its selection actually changes. The explicit
     /// writes below store the value in every setting whether or not an event fired.
     /// </summary>
-    private void btnFlagRunesOn_Click(object sender, EventArgs e)
+    private void btnFlagBossItemsOn_Click(object sender, EventArgs e)
     {
         cmbRelics.Text = cmbMokova.Text = cmbDraxos.Text = cmbGreedy.Text =
             cmbKelvesu.Text = cmbTulla.Text = cmbValento.Text =
@@ -213,7 +213,7 @@ public class FlagEquipBossItemsForm : Form
     /// <summary>
     /// Same pattern as the On button, storing "off" everywhere.
     /// </summary>
-    private void btnFlagRunesOff_Click(object sender, EventArgs e)
+    private void btnFlagBossItemsOff_Click(object sender, EventArgs e)
     {
         cmbRelics.Text = cmbMokova.Text = cmbDraxos.Text = cmbGreedy.Text =
             cmbKelvesu.Text = cmbTulla.Text = cmbValento.Text =
@@ -237,7 +237,7 @@ public class FlagEquipBossItemsForm : Form
     /// Reset stores the empty string, the first list entry, which is the unset state and not the
     /// same as "off".
     /// </summary>
-    private void btnFlagRunesReset_Click(object sender, EventArgs e)
+    private void btnFlagBossItemsReset_Click(object sender, EventArgs e)
     {
         cmbRelics.Text = cmbMokova.Text = cmbDraxos.Text = cmbGreedy.Text =
             cmbKelvesu.Text = cmbTulla.Text = cmbValento.Text =
@@ -278,10 +278,10 @@ public class FlagEquipBossItemsForm : Form
         cmbDevilShy = new ComboBox();
         cmbRelics = new ComboBox();
         label39 = new Label();
-        GbAllRunes = new GroupBox();
-        btnFlagRunesOn = new Button();
-        btnFlagRunesOff = new Button();
-        btnFlagRunesReset = new Button();
+        GbAllBossItems = new GroupBox();
+        btnFlagBossItemsOn = new Button();
+        btnFlagBossItemsOff = new Button();
+        btnFlagBossItemsReset = new Button();
         cmbAragonian = new ComboBox();
         cmbFlameMaiden = new ComboBox();
         cmbMidranda = new ComboBox();
@@ -310,7 +310,7 @@ public class FlagEquipBossItemsForm : Form
         label11 = new Label();
         label12 = new Label();
         label13 = new Label();
-        GbAllRunes.SuspendLayout();
+        GbAllBossItems.SuspendLayout();
         ((System.ComponentModel.ISupportInitialize)pictureBox3).BeginInit();
         ((System.ComponentModel.ISupportInitialize)pictureBox4).BeginInit();
         ((System.ComponentModel.ISupportInitialize)pictureBox2).BeginInit();
@@ -411,43 +411,43 @@ public class FlagEquipBossItemsForm : Form
         label39.Size = new System.Drawing.Size(58, 13);
         label39.TabIndex = 24;
         label39.Text = "Boss Items";
-        GbAllRunes.Controls.Add(btnFlagRunesOn);
-        GbAllRunes.Controls.Add(btnFlagRunesOff);
-        GbAllRunes.Controls.Add(btnFlagRunesReset);
-        GbAllRunes.ForeColor = System.Drawing.Color.White;
-        GbAllRunes.Location = new System.Drawing.Point(7, 377);
-        GbAllRunes.Name = "GbAllRunes";
-        GbAllRunes.Size = new System.Drawing.Size(250, 56);
-        GbAllRunes.TabIndex = 61;
-        GbAllRunes.TabStop = false;
-        GbAllRunes.Text = "All";
-        btnFlagRunesOn.ForeColor = System.Drawing.Color.Black;
-        btnFlagRunesOn.Location = new System.Drawing.Point(7, 19);
-        btnFlagRunesOn.Name = "btnFlagRunesOn";
-        btnFlagRunesOn.Size = new System.Drawing.Size(75, 23);
-        btnFlagRunesOn.TabIndex = 22;
-        btnFlagRunesOn.TabStop = false;
-        btnFlagRunesOn.Text = "On";
-        btnFlagRunesOn.UseVisualStyleBackColor = true;
-        btnFlagRunesOn.Click += btnFlagRunesOn_Click;
-        btnFlagRunesOff.ForeColor = System.Drawing.Color.Black;
-        btnFlagRunesOff.Location = new System.Drawing.Point(88, 19);
-        btnFlagRunesOff.Name = "btnFlagRunesOff";
-        btnFlagRunesOff.Size = new System.Drawing.Size(75, 23);
-        btnFlagRunesOff.TabIndex = 23;
-        btnFlagRunesOff.TabStop = false;
-        btnFlagRunesOff.Text = "Off";
-        btnFlagRunesOff.UseVisualStyleBackColor = true;
-        btnFlagRunesOff.Click += btnFlagRunesOff_Click;
-        btnFlagRunesReset.ForeColor = System.Drawing.Color.Black;
-        btnFlagRunesReset.Location = new System.Drawing.Point(169, 19);
-        btnFlagRunesReset.Name = "btnFlagRunesReset";
-        btnFlagRunesReset.Size = new System.Drawing.Size(75, 23);
-        btnFlagRunesReset.TabIndex = 24;
-        btnFlagRunesReset.TabStop = false;
-        btnFlagRunesReset.Text = "Reset";
-        btnFlagRunesReset.UseVisualStyleBackColor = true;
-        btnFlagRunesReset.Click += btnFlagRunesReset_Click;
+        GbAllBossItems.Controls.Add(btnFlagBossItemsOn);
+        GbAllBossItems.Controls.Add(btnFlagBossItemsOff);
+        GbAllBossItems.Controls.Add(btnFlagBossItemsReset);
+        GbAllBossItems.ForeColor = System.Drawing.Color.White;
+        GbAllBossItems.Location = new System.Drawing.Point(7, 377);
+        GbAllBossItems.Name = "GbAllBossItems";
+        GbAllBossItems.Size = new System.Drawing.Size(250, 56);
+        GbAllBossItems.TabIndex = 61;
+        GbAllBossItems.TabStop = false;
+        GbAllBossItems.Text = "All";
+        btnFlagBossItemsOn.ForeColor = System.Drawing.Color.Black;
+        btnFlagBossItemsOn.Location = new System.Drawing.Point(7, 19);
+        btnFlagBossItemsOn.Name = "btnFlagBossItemsOn";
+        btnFlagBossItemsOn.Size = new System.Drawing.Size(75, 23);
+        btnFlagBossItemsOn.TabIndex = 22;
+        btnFlagBossItemsOn.TabStop = false;
+        btnFlagBossItemsOn.Text = "On";
+        btnFlagBossItemsOn.UseVisualStyleBackColor = true;
+        btnFlagBossItemsOn.Click += btnFlagBossItemsOn_Click;
+        btnFlagBossItemsOff.ForeColor = System.Drawing.Color.Black;
+        btnFlagBossItemsOff.Location = new System.Drawing.Point(88, 19);
+        btnFlagBossItemsOff.Name = "btnFlagBossItemsOff";
+        btnFlagBossItemsOff.Size = new System.Drawing.Size(75, 23);
+        btnFlagBossItemsOff.TabIndex = 23;
+        btnFlagBossItemsOff.TabStop = false;
+        btnFlagBossItemsOff.Text = "Off";
+        btnFlagBossItemsOff.UseVisualStyleBackColor = true;
+        btnFlagBossItemsOff.Click += btnFlagBossItemsOff_Click;
+        btnFlagBossItemsReset.ForeColor = System.Drawing.Color.Black;
+        btnFlagBossItemsReset.Location = new System.Drawing.Point(169, 19);
+        btnFlagBossItemsReset.Name = "btnFlagBossItemsReset";
+        btnFlagBossItemsReset.Size = new System.Drawing.Size(75, 23);
+        btnFlagBossItemsReset.TabIndex = 24;
+        btnFlagBossItemsReset.TabStop = false;
+        btnFlagBossItemsReset.Text = "Reset";
+        btnFlagBossItemsReset.UseVisualStyleBackColor = true;
+        btnFlagBossItemsReset.Click += btnFlagBossItemsReset_Click;
         cmbAragonian.DropDownStyle = ComboBoxStyle.DropDownList;
         cmbAragonian.FlatStyle = FlatStyle.System;
         cmbAragonian.FormattingEnabled = true;
@@ -706,13 +706,13 @@ public class FlagEquipBossItemsForm : Form
         Controls.Add(label4);
         Controls.Add(label3);
         Controls.Add(label1);
-        Controls.Add(GbAllRunes);
+        Controls.Add(GbAllBossItems);
         Controls.Add(label39);
         FormBorderStyle = FormBorderStyle.None;
         Name = "FlagEquipBossItemsForm";
         Text = "HomeLoad";
         Load += new System.EventHandler(FlagEquipBossItemsForm_Load);
-        GbAllRunes.ResumeLayout(false);
+        GbAllBossItems.ResumeLayout(false);
         ((System.ComponentModel.ISupportInitialize)pictureBox3).EndInit();
         ((System.ComponentModel.ISupportInitialize)pictureBox4).EndInit();
         ((System.ComponentModel.ISupportInitialize)pictureBox2).EndInit();

@@ -522,7 +522,7 @@ namespace jalvaDor.Forms
             this.cmbFlagDice.Name = "cmbFlagDice";
             this.cmbFlagDice.Size = new System.Drawing.Size(61, 21);
             this.cmbFlagDice.TabIndex = 1613;
-            this.cmbFlagDice.SelectedIndexChanged += new System.EventHandler(this.cmbDice_SelectedIndexChanged);
+            this.cmbFlagDice.SelectedIndexChanged += new System.EventHandler(this.cmbFlagDice_SelectedIndexChanged);
             // 
             // cmbFlagManaIce
             // 

@@ -110,11 +110,7 @@ namespace jalvaDor.Forms
             Properties.Settings.Default.FlagBait = cmbFlagBait.Text;
         }
 
-        /// <summary>
-        /// This handler's name differs from its box, cmbFlagDice. The link between them is the
-        /// designer wiring, so a rename must update both.
-        /// </summary>
-        private void cmbDice_SelectedIndexChanged(object sender, EventArgs e)
+        private void cmbFlagDice_SelectedIndexChanged(object sender, EventArgs e)
         {
             Properties.Settings.Default.FlagDice = cmbFlagDice.Text;
         }
