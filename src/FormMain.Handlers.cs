@@ -44,14 +44,14 @@ namespace jalvaDor
                 // label; both "..." and an empty label count as no folder set.
                 switch (lblGameFolder.Text)
                 {
-                    case ("..."):
-                        panelWarning.Visible = (true);
+                    case "...":
+                        panelWarning.Visible = true;
                         break;
-                    case (""):
-                        panelWarning.Visible = (true);
+                    case "":
+                        panelWarning.Visible = true;
                         break;
                     default:
-                        panelWarning.Visible = (false);
+                        panelWarning.Visible = false;
                         break;
                 }
 
@@ -65,15 +65,15 @@ namespace jalvaDor
 
         private void ButtonDonate_MouseHover(object sender, EventArgs e)
         {
-            ButtonDonate.IconColor = (Color.HotPink);
-            ButtonDonate.ForeColor = (Color.HotPink);
+            ButtonDonate.IconColor = Color.HotPink;
+            ButtonDonate.ForeColor = Color.HotPink;
         }
 
         private void ButtonDonate_MouseLeave(object sender, EventArgs e)
         {
             // Restores the resting colour that the hover handler replaced.
-            ButtonDonate.IconColor = (Color.Pink);
-            ButtonDonate.ForeColor = (Color.Pink);
+            ButtonDonate.IconColor = Color.Pink;
+            ButtonDonate.ForeColor = Color.Pink;
         }
 
 

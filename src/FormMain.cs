@@ -114,9 +114,9 @@ namespace jalvaDor
             //set current button
             currentBtn = btnHome;
             currentBtn.BackColor = Color.FromArgb(49, 43, 50);
-            currentBtn.ForeColor = Color.FromArgb(218, 165, 32);
+            currentBtn.ForeColor = RGBColors.color7;
             currentBtn.TextAlign = ContentAlignment.MiddleLeft;
-            currentBtn.IconColor = Color.FromArgb(218, 165, 32);
+            currentBtn.IconColor = RGBColors.color7;
             currentBtn.TextImageRelation = TextImageRelation.ImageBeforeText;
             currentBtn.ImageAlign = ContentAlignment.MiddleLeft;
             // Other forms reach this window and its public aliases below through this static
@@ -131,7 +131,7 @@ namespace jalvaDor
             this.GameFolder = btnGameFolder;
             this.PanelWarning = panelWarning;
             this.LabelApply = LblApply;
-            leftBorderBtn.BackColor = System.Drawing.Color.FromArgb(218, 165, 32);
+            leftBorderBtn.BackColor = RGBColors.color7;
             // Location.Y is measured inside the button's own parent. The indicator lines up only
             // while it sits in that same parent, so handlers move it there before calling
             // ActivateButton.
